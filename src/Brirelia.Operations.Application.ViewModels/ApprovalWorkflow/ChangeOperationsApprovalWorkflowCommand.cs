@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Brirelia.Operations.Application.ViewModels.ApprovalWorkflow
+{
+    public class ChangeOperationsApprovalWorkflowCommand
+    {
+        public string WorkflowId { get; set; }
+
+        public List<string> OperationIds { get; set; } = new List<string>();
+    }
+}

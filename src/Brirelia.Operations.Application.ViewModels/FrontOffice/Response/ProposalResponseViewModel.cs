@@ -1,0 +1,9 @@
+using Operation = Brirelia.Operations.Application.ViewModels.Operation.Response;
+
+namespace Brirelia.Operations.Application.ViewModels.FrontOffice.Response
+{
+    public class ProposalResponseViewModel : ProposalViewModel
+    {
+        public new Operation.OperationResponseViewModel Operation { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brirelia.Operations.Application.ViewModels.Modulation
+{
+    public class SaveModulationViewModel
+    {
+        public int Day { get; set; }
+        public int Hour { get; set; }
+        public decimal Volume { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Brirelia.Operations.Application.ViewModels.OperationCompose
+{
+    public class OperationComposeInvertedViewModel : OperationComposeViewModel
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using Brirelia.Operations.Application.ViewModels.Operation.ValueObjects;
+
+namespace Brirelia.Operations.Application.ViewModels.Operation
+{
+  public class SupplyFlexibilityViewModel
+  {
+    public List<MonthPeriodViewModel> Periods { get; set; } = new List<MonthPeriodViewModel>();
+
+    public string Description { get; set; }
+
+    public decimal BottomPercentage { get; set; }
+
+    public decimal TopPercentage { get; set; }
+  }
+}

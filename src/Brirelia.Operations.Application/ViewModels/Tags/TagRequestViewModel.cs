@@ -1,0 +1,9 @@
+namespace Brirelia.Operations.Application.ViewModels.Tags
+{
+  public class TagRequestViewModel
+  {
+    public string Description { get; set; }
+
+    public int TagTypeId { get; set; }
+  }
+}

@@ -1,0 +1,6 @@
+namespace Brirelia.Operations.Application.ViewModels.Types
+{
+    public class AdditionalPersonTypeViewModel : BaseTypeViewModel
+    {
+    }
+}

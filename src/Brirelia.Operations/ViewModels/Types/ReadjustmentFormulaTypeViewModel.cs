@@ -1,0 +1,7 @@
+namespace Brirelia.Operations.Application.ViewModels.Types
+{
+    public class ReadjustmentFormulaTypeViewModel : BaseTypeViewModel
+    {
+        public string Formula { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Brirelia.Operations.Application.ViewModels.Classification
+{
+    public class ClassificationRequestViewModel
+    {
+        public string Description { get; set; }
+    }
+}

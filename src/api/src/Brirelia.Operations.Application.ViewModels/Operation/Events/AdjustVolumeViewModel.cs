@@ -1,0 +1,21 @@
+using Brirelia.Operations.Application.ViewModels.Operation.ValueObjects;
+
+namespace Brirelia.Operations.Application.ViewModels.Operation.Events
+{
+    public class AdjustVolumeViewModel
+    {
+        public string OperationId { get; set; }
+
+        public string SupplySequence { get; set; }
+
+        public int StartDay { get; set; }
+
+        public int EndDay { get; set; }
+
+        public int Month { get; set; }
+
+        public int Year { get; set; }
+
+        public VolumeAdjustedViewModel VolumeAdjusted { get; set; }
+    }
+}
