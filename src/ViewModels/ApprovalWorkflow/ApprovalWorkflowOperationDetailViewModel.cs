@@ -33,6 +33,31 @@ namespace Brirelia.Operations.Application.ViewModels.ApprovalWorkflow
         public string ParentOperationId { get; set; }
     }
 
+    public class ListItemDto
+    {
+        public string Id { get; set; }
+        public string Name { get; set; }
+    }
+
+    public class OperatorDto : ListItemDto
+    {
+    }
+
+    public class CounterPartyDto : ListItemDto
+    {
+    }
+
+    public class CodeDto
+    {
+        public string Id { get; set; }
+        public string Code { get; set; }
+    }
+
+    public class DetailDto
+    {
+        public List<DetailSupplyDto> Supplies { get; set; } = new List<DetailSupplyDto>();
+    }
+
     public class PhaseDetailDto
     {
         public PhaseDetailDto() { }

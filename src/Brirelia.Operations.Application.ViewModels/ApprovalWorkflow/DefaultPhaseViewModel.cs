@@ -1,0 +1,6 @@
+namespace Brirelia.Operations.Application.ViewModels.ApprovalWorkflow
+{
+    public class DefaultPhaseViewModel : PhaseDto
+    {
+    }
+}

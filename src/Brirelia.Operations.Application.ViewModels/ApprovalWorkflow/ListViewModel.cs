@@ -1,0 +1,8 @@
+using Brirelia.Operations.Application.ViewModels.Types;
+
+namespace Brirelia.Operations.Application.ViewModels.ApprovalWorkflow
+{
+    public class ListViewModel : BaseTypeViewModel
+    {
+    }
+}
