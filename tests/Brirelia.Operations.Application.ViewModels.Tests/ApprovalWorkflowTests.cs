@@ -43,6 +43,22 @@ namespace Brirelia.Operations.Application.ViewModels.Tests
         }
 
         [Fact]
+        public void MovesAndWorkflowChangesComeThrough()
+        {
+            Json.RoundTrip("{ 'OperationId': 'op-1', 'NextPhaseId': 'p2', 'WorkflowId': 'wf-1', 'IgnoreValidation': true }", out MovePhaseOperationCommand _);
+            Json.RoundTrip("{ 'NextPhaseId': 'p2', 'WorkflowId': 'wf-1', 'OperationIds': [ 'op-1', 'op-2' ] }", out MovePhaseOperationsCommand _);
+            Json.RoundTrip("{ 'OperationId': 'pr-1', 'NextPhaseId': 'p2', 'WorkflowId': 'wf-1', 'IgnoreValidation': true }", out MovePhaseProposalCommand _);
+            Json.RoundTrip("{ 'OperationIds': [ 'pr-1' ], 'NextPhaseId': 'p2', 'WorkflowId': 'wf-1' }", out MovePhaseProposalsCommand _);
+            Json.RoundTrip("{ 'OperationId': 'op-1', 'WorkflowId': 'wf-2' }", out ChangeOperationApprovalWorkflowCommand _);
+            Json.RoundTrip("{ 'WorkflowId': 'wf-2', 'OperationIds': [ 'op-1', 'op-2' ] }", out ChangeOperationsApprovalWorkflowCommand _);
+            Json.RoundTrip(@"{ 'WorkflowId': 'wf-1', 'MasterUserIds': [ 'u-9' ],
+                'Current': { 'Id': 'p1', 'Order': 1, 'Approvers': [ { 'ProfileId': 'risk', 'VolumeTo': 30.0 } ] },
+                'Next': { 'Id': 'p2', 'Order': 2, 'TypeId': 3 } }", out ApprovalWorkflowItemViewModel item);
+
+            Assert.Equal("risk", item.Current.Approvers[0].ProfileId);
+        }
+
+        [Fact]
         public void HierarchyCountsItsPhasesAndEachPhaseItsItems()
         {
             var written = Json.RoundTrip("{ 'Id': 'wf-1', 'Phases': [ { 'Id': 'p1', 'Items': [ { 'Id': 'i1' }, { 'Id': 'i2' } ] }, { 'Id': 'p2' } ] }",

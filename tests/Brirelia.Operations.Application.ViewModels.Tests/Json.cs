@@ -1,3 +1,4 @@
+using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -12,7 +13,14 @@ namespace Brirelia.Operations.Application.ViewModels.Tests
     {
         public static JObject RoundTrip<T>(string body, out T value)
         {
-            value = JsonConvert.DeserializeObject<T>(body);
+            var written = RoundTrip(body, typeof(T), out var bound);
+            value = (T)bound;
+            return written;
+        }
+
+        public static JObject RoundTrip(string body, Type type, out object value)
+        {
+            value = JsonConvert.DeserializeObject(body, type);
             var written = Write(value);
             AssertContains(JToken.Parse(body), written);
             return written;
@@ -37,6 +45,10 @@ namespace Brirelia.Operations.Application.ViewModels.Tests
                 Assert.Equal(array.Count, ((JArray)actual).Count);
                 for (var i = 0; i < array.Count; i++)
                     AssertContains(array[i], actual[i]);
+            }
+            else if (expected.Type == JTokenType.Integer && actual.Type == JTokenType.Float)
+            {
+                Assert.Equal((decimal)expected, (decimal)actual);
             }
             else
             {
