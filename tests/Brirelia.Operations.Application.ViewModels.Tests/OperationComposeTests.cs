@@ -100,7 +100,8 @@ namespace Brirelia.Operations.Application.ViewModels.Tests
         }
 
         [Theory]
-        [InlineData("{ 'Year': 2027, 'Month': 3, 'HasFlexibility': true, 'IsFlexibilityLoadCurve': false, 'FlexibilityPercentageBottom': 10, 'FlexibilityPercentageTop': 20 }", "1020")]
+        [InlineData("{ 'Year': 2027, 'Month': 3, 'HasFlexibility': true, 'IsFlexibilityLoadCurve': false, 'FlexibilityPercentageBottom': 10, 'FlexibilityPercentageTop': 20 }", "10/20")]
+        [InlineData("{ 'Year': 2027, 'Month': 3, 'HasFlexibility': true, 'IsFlexibilityLoadCurve': false, 'FlexibilityPercentageBottom': 102, 'FlexibilityPercentageTop': 0 }", "102/0")]
         [InlineData("{ 'Year': 2027, 'Month': 3, 'HasFlexibility': true, 'IsFlexibilityLoadCurve': true, 'FlexibilityPercentageBottom': 10, 'FlexibilityPercentageTop': 20 }", "")]
         [InlineData("{ 'Year': 2027, 'Month': 3, 'HasFlexibility': false, 'IsFlexibilityLoadCurve': false, 'FlexibilityPercentageBottom': 10 }", "")]
         public void PeriodInformationGroupsFixedFlexibilities(string body, string group)

@@ -11,7 +11,7 @@ namespace Brirelia.Operations.Application.ViewModels.Tests
         {
             Json.RoundTrip(@"{ 'Id': 'op-1', 'Code': 'C-1', 'IsTrading': true,
                 'Supplies': [ { 'Id': 's-1', 'Sequence': '1', 'SubmarketDescription': 'SE',
-                    'Periods': [ { 'Id': 'p-1', 'Year': 2027, 'Month': 3, 'FinalVolumeMwh': 744.0,
+                    'Periods': [ { 'Id': 'p-1', 'Year': 2027, 'Month': 3, 'FinalVolumeMwh': 744.0, 'FlexibilityPercentageTop': 12.5,
                         'Prices': [ { 'Id': 'sp-1', 'ScenarioId': 'base', 'Price': 150.25, 'Pld': 310.5 } ] } ] } ] }",
                 out QuantityPriceViewModel report);
             var supply = report.Supplies.Single();

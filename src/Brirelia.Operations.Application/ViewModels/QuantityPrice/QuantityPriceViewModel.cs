@@ -80,7 +80,7 @@ namespace Brirelia.Operations.Application.ViewModels.QuantityPrice
       public decimal FinalVolumeMwh { get; set; }
 
       public bool HasFlexibility { get; set; }
-      public int FlexibilityPercentageTop { get; set; }
+      public decimal FlexibilityPercentageTop { get; set; }
       public decimal FlexibilityPercentageBottom { get; set; }
 
       public bool HasSeasonality { get; set; }

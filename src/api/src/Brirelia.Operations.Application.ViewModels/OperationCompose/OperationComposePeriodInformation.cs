@@ -46,7 +46,7 @@ namespace Brirelia.Operations.Application.ViewModels.OperationCompose
                 if (IsFlexibilityLoadCurve.HasValue &&
                     HasFlexibility && !IsFlexibilityLoadCurve.Value)
                 {
-                    return $"{FlexibilityPercentageBottom}{FlexibilityPercentageTop}";
+                    return $"{FlexibilityPercentageBottom}/{FlexibilityPercentageTop}";
                 }
                 return "";
             }
